@@ -28,7 +28,7 @@ namespace ElviRia
         {
             this.Text = "CalsaZo";
             exePath = Application.ExecutablePath;
-            exePath = exePath.Substring(0, exePath.LastIndexOf('\\'));
+            exePath = exePath.Substring(0, exePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string[] args = Environment.GetCommandLineArgs();
             string lastArg = args[args.Length - 1];
             string fileName, folderPath;

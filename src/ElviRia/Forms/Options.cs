@@ -550,6 +550,7 @@ namespace ElviRia.Forms
             else
             {
                 pic.Image = global::ElviRia.Properties.Resources.square_selected;
+                patternArray.Add((int.Parse(pic.Name.Substring(2)) - 1) + "");
             }
         }
 

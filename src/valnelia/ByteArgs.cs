@@ -1,0 +1,11 @@
+using System;
+
+namespace valnelia
+{
+    /// <summary>
+    /// Arguments of BytesDownloadedEventHandler.
+    /// </summary>
+    public class ByteArgs : EventArgs
+    {
+    }
+}
