@@ -10,8 +10,9 @@ namespace UpdateMe
     {
         /// <summary>
         /// Downloads downloadUrl into the temp folder as zipName, then starts the updater with the
-        /// zip's path, the destination folder (as the caller quotes it), the process to end, the
-        /// process to start afterwards and that process's argument.
+        /// zip's path, the destination folder, the process to end, the process to start afterwards
+        /// and that process's argument. The destination comes with its opening quote and a
+        /// trailing backslash; a second backslash keeps that one from escaping the closing quote.
         /// </summary>
         public static void installUpdateRestart(string downloadUrl, string zipName, string destination,
             string processToEnd, string postProcess, string postArgument, string updater)
@@ -21,7 +22,7 @@ namespace UpdateMe
             {
                 client.DownloadFile(downloadUrl, zipPath);
             }
-            Process.Start(updater, "\"" + zipPath + "\" " + destination + "\" \"" + processToEnd + "\" \"" + postProcess + "\" \"" + postArgument + "\"");
+            Process.Start(updater, "\"" + zipPath + "\" " + destination + "\\\" \"" + processToEnd + "\" \"" + postProcess + "\" \"" + postArgument + "\"");
         }
     }
 }

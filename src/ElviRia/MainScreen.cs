@@ -39,8 +39,8 @@ namespace ElviRia
             }
             else
             {
-                fileName = lastArg.Substring(lastArg.LastIndexOf('\\') + 1);
-                folderPath = lastArg.Substring(0, lastArg.LastIndexOf('\\'));
+                fileName = lastArg.Substring(lastArg.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                folderPath = lastArg.Substring(0, lastArg.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 patText = folderPath;
                 filenaText = fileName;
             }

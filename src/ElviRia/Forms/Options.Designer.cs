@@ -143,7 +143,7 @@ namespace ElviRia.Forms
             // 
             // fieldErrorProvider
             // 
-            this.fieldErrorProvider.BlinkRate = 0;
+            this.fieldErrorProvider.BlinkRate = 1;
             this.fieldErrorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.fieldErrorProvider.ContainerControl = this;
             // 
