@@ -23,7 +23,7 @@ namespace ElviRia {
                 // arguments and so takes the else branch.
                 writeLockedFiles(args[0]);
                 ProcessStartInfo startInfo = new ProcessStartInfo();
-                startInfo.FileName = Application.StartupPath + @"\CalsaZo.exe";
+                startInfo.FileName = Application.StartupPath + Path.DirectorySeparatorChar + "CalsaZo.exe";
                 startInfo.Verb = "runas";
                 Process.Start(startInfo);
                 Application.Exit();

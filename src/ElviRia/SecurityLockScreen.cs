@@ -389,8 +389,6 @@ namespace ElviRia
             // 
             // SecurityLockScreen
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackgroundImage = Resources.splashScreen;
             this.ClientSize = new Size(768, 538);
             this.Controls.Add(this.forgotPanel);

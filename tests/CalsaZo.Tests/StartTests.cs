@@ -46,7 +46,7 @@ namespace CalsaZo.Tests
             }
             finally
             {
-                Ui.Shell("pkill -f 'CalsaZo[.]exe'");
+                Ui.StopPrograms();
             }
         }
 

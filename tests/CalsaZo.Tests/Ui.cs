@@ -222,6 +222,7 @@ namespace CalsaZo.Tests
         /// <summary>Starts CalsaZo.exe, from beside this test program, as its own process.</summary>
         public static Process Start(string arguments, string proxy = null)
         {
+            StopPrograms();
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(Application.StartupPath, "CalsaZo.exe") + "\" " + arguments);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
@@ -238,6 +239,12 @@ namespace CalsaZo.Tests
             Task<string> output = process.StandardOutput.ReadToEndAsync();
             Assert.True(output.Wait(TimeSpan.FromSeconds(seconds)), "the program did not end");
             return output.Result;
+        }
+
+        /// <summary>Ends every CalsaZo.exe that a test started, and those they started.</summary>
+        public static void StopPrograms()
+        {
+            Shell("pkill -f 'CalsaZo[.]exe'");
         }
 
         public static string Shell(string command)

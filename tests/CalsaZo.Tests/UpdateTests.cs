@@ -100,6 +100,7 @@ namespace CalsaZo.Tests
                 System.Diagnostics.Process program = Ui.Start("", host.Address);
                 Ui.Shell("timeout 40 xdotool search --sync --onlyvisible --name '^Update$' windowfocus --sync key Return");
                 string printed = Ui.Output(program);
+                Ui.StopPrograms();
                 string folder = Application.StartupPath;
                 Assert.Contains(string.Join("\n", zip, folder + "\\", "CalsaZo", folder + "\\CalsaZo.exe", "updated") + "\n", printed);
                 Assert.Equal(host.Zip, File.ReadAllBytes(zip));

@@ -153,8 +153,6 @@ namespace ElviRia.Forms
             // 
             // PinCodeScreen
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(768, 538);
             this.Controls.Add(this.pinCancelBtn);
             this.Controls.Add(this.confirmBtn);
