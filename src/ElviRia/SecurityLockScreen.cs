@@ -1,7 +1,6 @@
 using ElviRia.Properties;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,7 +25,6 @@ namespace ElviRia
         private Panel forgotPanel;
         private PictureBox headSQ;
         private PictureBox submitBtn;
-        private IContainer components = null;
 
         /// <summary>
         /// Squares numbered 0 to 31 row by row, as Options' sq1 to sq32; the number is the Tag.
@@ -269,15 +267,6 @@ namespace ElviRia
                 showForgotView(false);
                 MsgBox.Show(Constants.pwdFirstAttempt, Constants.titleInfo);
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -16,7 +16,7 @@ namespace CalsaZo.Tests
         [Fact]
         public void OptionsFromTheLockScreenChangeTheEmailThePatternAndThePincode()
         {
-            Ui.Register("0", "1");
+            Ui.Register("1", "2");
             Ui.Run(driver =>
             {
                 SecurityLockScreen lockScreen = new SecurityLockScreen();
@@ -39,8 +39,8 @@ namespace CalsaZo.Tests
                 options.Show();
                 Ui.Click(options, "lbl_changePattern");
                 driver.Ok().Ok().Answer("No").Answer("Yes").Ok();
-                Ui.Stroke(options, 0, 1, 8);
-                Ui.Stroke(options, 0, 1);
+                Ui.Stroke(options, 1, 2, 8);
+                Ui.Stroke(options, 1, 2);
                 Ui.Stroke(options, 26, 27);
                 Ui.Stroke(options, 26, 27, 21);
                 Assert.Equal(new[] { "26", "27", "21" }, Ui.ReadList("USERPATTERN"));

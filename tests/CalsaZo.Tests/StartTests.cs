@@ -38,7 +38,7 @@ namespace CalsaZo.Tests
         public void OpeningAFileFromTheContextMenuRelaunchesIntoTheLockScreen()
         {
             Ui.Register("0", "1");
-            Process first = Ui.Start("\"/home/user/report.txt\"");
+            Ui.Start("\"/home/user/report.txt\"");
             try
             {
                 Ui.WaitFor(() => Ui.Shell("xdotool search --onlyvisible --name '^CalsaZo$' getwindowgeometry %@").Contains("Geometry: 768x538"), 40);

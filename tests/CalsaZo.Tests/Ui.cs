@@ -219,8 +219,11 @@ namespace CalsaZo.Tests
             Raise(first, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
         }
 
-        /// <summary>Starts CalsaZo.exe, from beside this test program, as its own process.</summary>
-        public static Process Start(string arguments, string proxy = null)
+        /// <summary>
+        /// Starts CalsaZo.exe, from beside this test program, as its own process, and reads all
+        /// that it and those it starts print (a pipe that nobody reads would end them).
+        /// </summary>
+        public static Task<string> Start(string arguments, string proxy = null)
         {
             StopPrograms();
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(Application.StartupPath, "CalsaZo.exe") + "\" " + arguments);
@@ -230,13 +233,12 @@ namespace CalsaZo.Tests
             {
                 info.EnvironmentVariables["http_proxy"] = proxy;
             }
-            return Process.Start(info);
+            return Process.Start(info).StandardOutput.ReadToEndAsync();
         }
 
-        /// <summary>All that the process and those it started print, once they have all ended.</summary>
-        public static string Output(Process process, int seconds = 40)
+        /// <summary>All that the program and those it started print, once they have all ended.</summary>
+        public static string Output(Task<string> output, int seconds = 40)
         {
-            Task<string> output = process.StandardOutput.ReadToEndAsync();
             Assert.True(output.Wait(TimeSpan.FromSeconds(seconds)), "the program did not end");
             return output.Result;
         }

@@ -97,7 +97,7 @@ namespace CalsaZo.Tests
             File.Delete(zip);
             using (UpdateHost host = new UpdateHost(NewerVersion))
             {
-                System.Diagnostics.Process program = Ui.Start("", host.Address);
+                System.Threading.Tasks.Task<string> program = Ui.Start("", host.Address);
                 Ui.Shell("timeout 40 xdotool search --sync --onlyvisible --name '^Update$' windowfocus --sync key Return");
                 string printed = Ui.Output(program);
                 Ui.StopPrograms();

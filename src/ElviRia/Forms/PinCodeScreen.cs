@@ -27,7 +27,6 @@ namespace ElviRia.Forms
         private TextBox pinTextBox;
         private PictureBox confirmBtn;
         private PictureBox pinCancelBtn;
-        private IContainer components = null;
 
         /// <summary>
         /// The first number is kept as the callers pass it; nothing here reads it. screenMode holds
@@ -88,15 +87,6 @@ namespace ElviRia.Forms
         private void pinCancelBtn_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
