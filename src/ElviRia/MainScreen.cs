@@ -169,7 +169,7 @@ namespace ElviRia
 
         private void lbl_next_Click(object sender, EventArgs e)
         {
-            if (!next_timer.Enabled)
+            if (!next_timer.Enabled && (previous_timer == null || !previous_timer.Enabled))
             {
                 currentX = panel2.Left;
                 next_timer = new System.Windows.Forms.Timer(components);
@@ -241,7 +241,7 @@ namespace ElviRia
 
         private void lbl_previous_Click(object sender, EventArgs e)
         {
-            if (previous_timer == null || !previous_timer.Enabled)
+            if ((previous_timer == null || !previous_timer.Enabled) && !next_timer.Enabled)
             {
                 currentX = panel2.Left;
                 previous_timer = new System.Windows.Forms.Timer(components);

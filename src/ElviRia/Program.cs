@@ -1,6 +1,7 @@
 namespace ElviRia {
     using Ionic.Zip;
     using System;
+    using System.ComponentModel;
     using System.Diagnostics;
     using System.IO;
     using System.Runtime.InteropServices;
@@ -25,7 +26,13 @@ namespace ElviRia {
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.FileName = Application.StartupPath + Path.DirectorySeparatorChar + "CalsaZo.exe";
                 startInfo.Verb = "runas";
-                Process.Start(startInfo);
+                try {
+                    Process.Start(startInfo);
+                }
+                catch (Win32Exception exception) {
+                    // Declining the elevation prompt ends this copy without the relaunch.
+                    Trace.WriteLine(exception.Message);
+                }
                 Application.Exit();
             }
             else {
@@ -42,7 +49,12 @@ namespace ElviRia {
                         ProcessStartInfo startInfo = new ProcessStartInfo();
                         startInfo.FileName = Application.StartupPath + @"\CalsaZo.exe";
                         startInfo.Verb = "runas";
-                        Process.Start(startInfo);
+                        try {
+                            Process.Start(startInfo);
+                        }
+                        catch (Win32Exception exception) {
+                            Trace.WriteLine(exception.Message);
+                        }
                         Application.Exit();
                         return;
                     }
@@ -51,7 +63,12 @@ namespace ElviRia {
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.FileName = Application.StartupPath + @"\CalsaZo.exe";
                     startInfo.Verb = "runas";
-                    Process.Start(startInfo);
+                    try {
+                        Process.Start(startInfo);
+                    }
+                    catch (Win32Exception exception) {
+                        Trace.WriteLine(exception.Message);
+                    }
                     Application.Exit();
                     return;
                 }

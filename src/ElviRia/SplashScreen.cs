@@ -64,7 +64,10 @@ namespace ElviRia
         {
             tmr.Stop();
             checkingUpdateOfApp();
-            goesToNewForm();
+            if (!this.IsDisposed)
+            {
+                goesToNewForm();
+            }
         }
 
         private void goesToNewForm()

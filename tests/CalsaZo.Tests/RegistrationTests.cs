@@ -82,6 +82,10 @@ namespace CalsaZo.Tests
                 Ui.Click(screen, "lbl_previous");
                 Ui.WaitFor(() => slides.Left == 0);
                 Assert.False(Ui.Get<Control>(screen, "lbl_previous").Visible);
+                Ui.Click(screen, "lbl_next");
+                Ui.Click(screen, "lbl_previous");
+                Ui.WaitFor(() => !Ui.Get<Timer>(screen, "next_timer").Enabled && !Ui.Get<Timer>(screen, "previous_timer").Enabled, 5);
+                Assert.Equal(-600, slides.Left);
 
                 Ui.Click(screen, "lbl_skipTutorial");
                 Ui.WaitFor(() => tutorial.Left >= 768);

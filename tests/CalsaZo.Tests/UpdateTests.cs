@@ -95,6 +95,8 @@ namespace CalsaZo.Tests
         {
             string zip = Path.Combine(Path.GetTempPath(), "foreverupdate.zip");
             File.Delete(zip);
+            Ui.Register("0", "1");
+            Ui.WriteList("LOCKEDFILES", "/home/user/a.txt");
             using (UpdateHost host = new UpdateHost(NewerVersion))
             {
                 System.Threading.Tasks.Task<string> program = Ui.Start("", host.Address);
@@ -104,6 +106,7 @@ namespace CalsaZo.Tests
                 string folder = Application.StartupPath;
                 Assert.Contains(string.Join("\n", zip, folder + "\\", "CalsaZo", folder + "\\CalsaZo.exe", "updated") + "\n", printed);
                 Assert.Equal(host.Zip, File.ReadAllBytes(zip));
+                Assert.False(File.Exists(Constants.tempFilePath), "the closed splash goes on to the drag-and-drop program");
                 Assert.Equal(new[] { "POST http://updates.example/api/checklatestversion HTTP/1.1 version=latestVersion",
                     "GET http://updates.example/setup/foreverupdate.zip HTTP/1.1 " }, host.Requests);
             }

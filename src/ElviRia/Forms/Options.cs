@@ -557,8 +557,8 @@ namespace ElviRia.Forms
         private void sq1_Paint(object sender, PaintEventArgs e)
         {
             System.Drawing.FontFamily fontKrone;
+            System.Drawing.Text.PrivateFontCollection fontCollection1 = new System.Drawing.Text.PrivateFontCollection();
             {
-                System.Drawing.Text.PrivateFontCollection fontCollection1 = new System.Drawing.Text.PrivateFontCollection();
                 try
                 {
                     // If this font file cannot be loaded, the catch falls back to a generic serif
@@ -719,6 +719,7 @@ namespace ElviRia.Forms
                 // sits near the middle. For a 57 by 56 square it is drawn at (14,10).
                 e.Graphics.DrawString(sb.Append(chars).ToString(), font, Brushes.LightGray, new Point((pic.Width / 2) -14, (pic.Height / 2) - 18));
             }
+            fontCollection1.Dispose();
         }
         /*Mouse Movement Detected On Box*/
         private void sq1_MouseMove(object sender, MouseEventArgs e)
@@ -1517,6 +1518,7 @@ namespace ElviRia.Forms
                 pincodeScreen.isChangingPincode = true;
                 pincodeScreen.ShowDialog();
                 string result = pincodeScreen.ReturnValue1;
+                pincodeScreen.Dispose();
 
                 if (String.IsNullOrEmpty(result) == false)
                 {
@@ -1524,9 +1526,9 @@ namespace ElviRia.Forms
                     xDialog.MsgBox.Show(Constants.optionChangingSuccessPincode, Constants.titleSucces);
                 }
             }
-            catch (Exception) 
+            catch (Exception exp) 
             {
-                
+                xDialog.MsgBox.Show(exp.Message, Constants.titleFail);
             }
         }
 
