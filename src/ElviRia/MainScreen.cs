@@ -252,7 +252,7 @@ namespace ElviRia
             }
         }
 
-        private void lbl_tutorial_Click(object sender, EventArgs e)
+        private void lbl_skipTutorial_Click(object sender, EventArgs e)
         {
             myRegistry.SubKey = "SOFTWARE\\" + Application.ProductName.ToUpper() + "\\USERINFO";
             myRegistry.ShowError = true;
@@ -271,7 +271,7 @@ namespace ElviRia
             }
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lbl_show_tutorial_Click(object sender, EventArgs e)
         {
             confirmEmailPanel.Visible = false;
             emailPanel.Visible = false;
@@ -682,7 +682,7 @@ namespace ElviRia
             this.lbl_skipTutorial.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.lbl_skipTutorial.TabIndex = 20;
             this.lbl_skipTutorial.TabStop = false;
-            this.lbl_skipTutorial.Click += new System.EventHandler(this.lbl_tutorial_Click);
+            this.lbl_skipTutorial.Click += new System.EventHandler(this.lbl_skipTutorial_Click);
             this.lbl_skipTutorial.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lbl_skipTutorial_MouseDown);
             this.lbl_skipTutorial.MouseEnter += new System.EventHandler(this.lbl_skipTutorial_MouseEnter);
             this.lbl_skipTutorial.MouseLeave += new System.EventHandler(this.lbl_skipTutorial_MouseLeave);
@@ -827,7 +827,7 @@ namespace ElviRia
             this.lbl_show_tutorial.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.lbl_show_tutorial.TabIndex = 16;
             this.lbl_show_tutorial.TabStop = false;
-            this.lbl_show_tutorial.Click += new System.EventHandler(this.label1_Click);
+            this.lbl_show_tutorial.Click += new System.EventHandler(this.lbl_show_tutorial_Click);
             this.lbl_show_tutorial.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lbl_show_tutorial_MouseDown);
             this.lbl_show_tutorial.MouseEnter += new System.EventHandler(this.lbl_show_tutorial_MouseEnter);
             this.lbl_show_tutorial.MouseLeave += new System.EventHandler(this.lbl_show_tutorial_MouseLeave);

@@ -14,7 +14,7 @@ namespace ElviRia.Forms
         /// Font family for the e-mail boxes; a generic serif family when the font file fails to
         /// load.
         /// </summary>
-        private FontFamily fontFamil;
+        private FontFamily fontFamily;
         private bool isClicked = false;
 
         private Utilty util;
@@ -63,12 +63,12 @@ namespace ElviRia.Forms
                 string font = System.Windows.Forms.Application.StartupPath + @"\Fonts\PT_Sans-Web-Regular.ttf";  
                 System.Drawing.Text.PrivateFontCollection fontCollection = new System.Drawing.Text.PrivateFontCollection();  
                 fontCollection.AddFontFile(font);  
-                fontFamil = fontCollection.Families[0];  
+                fontFamily = fontCollection.Families[0];  
             } 
             catch(Exception exp)  
             { 
                 Console.WriteLine(exp.ToString()); 
-                fontFamil = FontFamily.GenericSerif; 
+                fontFamily = FontFamily.GenericSerif; 
             }
 
             tb_emailBG.Parent = oldEmailPanel;
@@ -80,18 +80,18 @@ namespace ElviRia.Forms
             tb_email.Text = "old email id";
             // Size 17 replaces the designer's 14.25-point font, using the loaded family or the
             // fallback.
-            tb_email.Font = new Font(fontFamil, 17, FontStyle.Regular);
+            tb_email.Font = new Font(fontFamily, 17, FontStyle.Regular);
             // The box is moved onto its field image for the same reason: a see-through box shows
             // its parent, which must be the picture rather than the panel. The field image sits at
             // (0,0) in its panel, so the box at (12,10) stays where the designer put it.
             tb_email.Parent = tb_emailBG;
             tb_email.ForeColor = Color.Gray;
             tb_new_email.Text = "new email id";
-            tb_new_email.Font = new Font(fontFamil, 17, FontStyle.Regular);
+            tb_new_email.Font = new Font(fontFamily, 17, FontStyle.Regular);
             tb_new_email.Parent = tb_new_emailBG;
             tb_new_email.ForeColor = Color.Gray;
             tb_confirm_new_email.Text = "confirm new email id";
-            tb_confirm_new_email.Font = new Font(fontFamil, 17, FontStyle.Regular);
+            tb_confirm_new_email.Font = new Font(fontFamily, 17, FontStyle.Regular);
             tb_confirm_new_email.Parent = tb_confirm_new_emailBG;
             tb_confirm_new_email.ForeColor = Color.Gray;
             setSafeView();
@@ -292,7 +292,7 @@ namespace ElviRia.Forms
             // Errors from inputFieldsValidations are cleared here. Nothing is lost, because this
             // runs only after that method returned true.
             fieldErrorProvider.Clear();
-            var cnt = true; 
+            var isValid = true; 
 
                 // From save_Click the new address is never empty or the placeholder here, since
                 // checkUserInfoChangesOnceAtTime rejected both, so this block always runs.
@@ -302,7 +302,7 @@ namespace ElviRia.Forms
                     if (!util.IsValidEmail(tb_new_email.Text.ToString()))
                     {
                         fieldErrorProvider.SetError(tb_new_email, "Email Address is not Valid");
-                        cnt = false;
+                        isValid = false;
                     }
 
                     if (String.IsNullOrWhiteSpace(tb_confirm_new_email.Text.ToString()) ||
@@ -313,7 +313,7 @@ namespace ElviRia.Forms
                             if (!util.IsValidEmail(tb_confirm_new_email.Text.ToString()))
                             {
                                 fieldErrorProvider.SetError(tb_confirm_new_email, "Email Address is not Valid");
-                                cnt = false;
+                                isValid = false;
                             }
                         }
                     }
@@ -323,10 +323,10 @@ namespace ElviRia.Forms
                     if (!tb_new_email.Text.ToString().Equals(tb_confirm_new_email.Text.ToString()))
                     {
                         fieldErrorProvider.SetError(tb_confirm_new_email, "Please Enter Same Email Address ");
-                        cnt = false;
+                        isValid = false;
                     }
                 }
-            return cnt;
+            return isValid;
         }
 
         //Checking Previous Email ID
@@ -1509,11 +1509,11 @@ namespace ElviRia.Forms
         {
             try
             {
-                int color = 655360;
+                int screenMode = 655360;
                 Image blurBackground = global::ElviRia.Properties.Resources.blurMainBG;
                 // ShowDialog blocks until the pincode screen closes, and only then is ReturnValue1
                 // read. An empty or null result saves nothing and shows no message.
-                PinCodeScreen pincodeScreen = new PinCodeScreen(500, color, blurBackground);
+                PinCodeScreen pincodeScreen = new PinCodeScreen(500, screenMode, blurBackground);
                 pincodeScreen.ReturnValue2 = false;
                 pincodeScreen.isChangingPincode = true;
                 pincodeScreen.ShowDialog();
