@@ -41,7 +41,6 @@ namespace ElviRia {
                 ModifyRegistry registry = new ModifyRegistry();
                 registry.SubKey = @"SOFTWARE\" + Application.ProductName.ToUpper() + @"\USERINFO";
                 registry.ShowError = true;
-                string str = registry.Read("newInstallDated");
                 // Elevation is requested when no install date is recorded, or when one exists but
                 // no emailID is stored. In both cases this applies only to non-administrators.
                 if (string.IsNullOrEmpty(registry.Read("newInstallDated"))) {
@@ -77,7 +76,7 @@ namespace ElviRia {
                     // The Global\ prefix makes this mutex shared across all sessions on the
                     // machine. createdNew is false when another process already holds it, and the
                     // using block keeps ownership until the splash screen's message loop returns.
-                    using (Mutex mutext = new Mutex(true, @"Global\MUTEXPIDBYSAMPLEDEV", out createdNew)) {
+                    using (Mutex mutex = new Mutex(true, @"Global\MUTEXPIDBYSAMPLEDEV", out createdNew)) {
                         if (createdNew) {
                             Application.EnableVisualStyles();
                             Application.SetCompatibleTextRenderingDefault(false);
@@ -86,9 +85,9 @@ namespace ElviRia {
                             Process current = Process.GetCurrentProcess();
                             // A second launch finds the first copy by process name and skips its
                             // own Id. Only the first other match is brought to the front.
-                            foreach (Process process2 in Process.GetProcessesByName(current.ProcessName)) {
-                                if (process2.Id != current.Id) {
-                                    SetForegroundWindow(process2.MainWindowHandle);
+                            foreach (Process process in Process.GetProcessesByName(current.ProcessName)) {
+                                if (process.Id != current.Id) {
+                                    SetForegroundWindow(process.MainWindowHandle);
                                     break;
                                 }
                             }

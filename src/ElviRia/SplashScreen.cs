@@ -147,9 +147,9 @@ namespace ElviRia
                     byte[] uploadData = client.UploadValues(url, nameValCollection);
                     var response = System.Text.Encoding.Default.GetString(uploadData);
 
-                    dynamic result = JsonConvert.DeserializeObject(response.ToString());
+                    dynamic result = JsonConvert.DeserializeObject(response);
                     string status = result.status;
-                    if (status.ToString().Equals("1"))
+                    if (status.Equals("1"))
                     {
                         string vers = result.version;
                         newVersion = new Version(vers);
@@ -278,7 +278,7 @@ namespace ElviRia
         public static void openCalsaZoDragDropApp()
         {
             writeLockedFiles();
-            string folderPath = "" + Application.StartupPath + "\\CalsaZoDragDrop.exe";
+            string folderPath = Application.StartupPath + "\\CalsaZoDragDrop.exe";
             ProcessStartInfo start = new ProcessStartInfo();
             start.FileName = folderPath;
             Process.Start(start);

@@ -277,12 +277,12 @@ namespace ElviRia.Forms
             myRegistry.ShowError = true;
 
             //======= Saving Email ID============= 
-            if (String.IsNullOrWhiteSpace(tb_new_email.Text.ToString()) ||
-                String.IsNullOrEmpty(tb_new_email.Text.ToString()) ||
-                !tb_new_email.Text.ToString().Equals("new email id"))
+            if (String.IsNullOrWhiteSpace(tb_new_email.Text) ||
+                String.IsNullOrEmpty(tb_new_email.Text) ||
+                !tb_new_email.Text.Equals("new email id"))
             {
                 myRegistry.DeleteKey("emailID"); 
-                myRegistry.Write("emailID", tb_new_email.Text.ToString());
+                myRegistry.Write("emailID", tb_new_email.Text);
             }
         }
 
@@ -296,21 +296,21 @@ namespace ElviRia.Forms
 
                 // From save_Click the new address is never empty or the placeholder here, since
                 // checkUserInfoChangesOnceAtTime rejected both, so this block always runs.
-                if (String.IsNullOrEmpty(tb_new_email.Text.ToString()) ||
-                    !tb_new_email.Text.ToString().Equals("new email id")) 
+                if (String.IsNullOrEmpty(tb_new_email.Text) ||
+                    !tb_new_email.Text.Equals("new email id")) 
                 {
-                    if (!util.IsValidEmail(tb_new_email.Text.ToString()))
+                    if (!util.IsValidEmail(tb_new_email.Text))
                     {
                         fieldErrorProvider.SetError(tb_new_email, "Email Address is not Valid");
                         isValid = false;
                     }
 
-                    if (String.IsNullOrWhiteSpace(tb_confirm_new_email.Text.ToString()) ||
-                         String.IsNullOrEmpty(tb_confirm_new_email.Text.ToString())) 
+                    if (String.IsNullOrWhiteSpace(tb_confirm_new_email.Text) ||
+                         String.IsNullOrEmpty(tb_confirm_new_email.Text)) 
                     {
-                        if (!tb_confirm_new_email.Text.ToString().Equals("confirm new email id"))
+                        if (!tb_confirm_new_email.Text.Equals("confirm new email id"))
                         {
-                            if (!util.IsValidEmail(tb_confirm_new_email.Text.ToString()))
+                            if (!util.IsValidEmail(tb_confirm_new_email.Text))
                             {
                                 fieldErrorProvider.SetError(tb_confirm_new_email, "Email Address is not Valid");
                                 isValid = false;
@@ -320,7 +320,7 @@ namespace ElviRia.Forms
 
                     // The comparison is exact and case-sensitive, so the confirm box must repeat
                     // the new address character for character.
-                    if (!tb_new_email.Text.ToString().Equals(tb_confirm_new_email.Text.ToString()))
+                    if (!tb_new_email.Text.Equals(tb_confirm_new_email.Text))
                     {
                         fieldErrorProvider.SetError(tb_confirm_new_email, "Please Enter Same Email Address ");
                         isValid = false;
@@ -341,19 +341,19 @@ namespace ElviRia.Forms
             // The checks stop at the first failure: missing or placeholder, then address syntax,
             // then an exact, case-sensitive match with the stored address. The typed text is
             // non-empty here, so an empty stored value can never match.
-            if (string.IsNullOrWhiteSpace(tb_email.Text.ToString()) ||
-                string.IsNullOrEmpty(tb_email.Text.ToString()) ||
-                tb_email.Text.ToString().Equals("old email id"))
+            if (string.IsNullOrWhiteSpace(tb_email.Text) ||
+                string.IsNullOrEmpty(tb_email.Text) ||
+                tb_email.Text.Equals("old email id"))
             {
                 fieldErrorProvider.SetError(tb_email, "Provide Old Email Address");
                 isValidate = false;
             }
-            else if (!util.IsValidEmail(tb_email.Text.ToString()))
+            else if (!util.IsValidEmail(tb_email.Text))
             {
                 fieldErrorProvider.SetError(tb_email, "Email Address is not Valid");
                 isValidate = false;
             }
-            else if (!tb_email.Text.ToString().Equals(getEmailIDFromRegistry))
+            else if (!tb_email.Text.Equals(getEmailIDFromRegistry))
             {
                 fieldErrorProvider.SetError(tb_email, "Entered Old Email ID is not correct");
                 isValidate = false;
@@ -369,8 +369,8 @@ namespace ElviRia.Forms
         {
             fieldErrorProvider.Clear();
             var isValidate = true;
-            if (String.IsNullOrEmpty(tb_new_email.Text.ToString()) ||
-                tb_new_email.Text.ToString().Equals("new email id")) 
+            if (String.IsNullOrEmpty(tb_new_email.Text) ||
+                tb_new_email.Text.Equals("new email id")) 
             {
                 isValidate = false;
             }
@@ -419,7 +419,7 @@ namespace ElviRia.Forms
         /*Email ID TextBox Enter Text Null Set Email It=> name@name.name*/
         private void tb_new_email_Enter(object sender, EventArgs e)
         {
-            if (tb_new_email.Text.ToString().Equals("new email id")) 
+            if (tb_new_email.Text.Equals("new email id")) 
             {
                 tb_new_email.Clear();
                 tb_new_email.ForeColor = Color.FromArgb(9,9,9);
@@ -439,7 +439,7 @@ namespace ElviRia.Forms
         /*Email ID TextBox Enter Text Null Set Email It=> name@name.name*/
         private void tb_confirm_new_email_Enter(object sender, EventArgs e)
         {
-            if (tb_confirm_new_email.Text.ToString().Equals("confirm new email id")) 
+            if (tb_confirm_new_email.Text.Equals("confirm new email id")) 
             {
                 tb_confirm_new_email.Clear();
                 tb_confirm_new_email.ForeColor = Color.FromArgb(9, 9, 9);
@@ -459,7 +459,7 @@ namespace ElviRia.Forms
         /*Email ID TextBox Enter Text Null Set Email It=> name@name.name*/
         private void tb_email_Enter(object sender, EventArgs e)
         {
-            if (tb_email.Text.ToString().Equals("old email id"))
+            if (tb_email.Text.Equals("old email id"))
             {
                 tb_email.Clear();
                 tb_email.ForeColor = Color.FromArgb(9, 9, 9);
@@ -713,11 +713,9 @@ namespace ElviRia.Forms
                     chars = charArray[31];
                 }
 
-                StringBuilder sb = new StringBuilder();
-
                 // The text origin is the centre moved by (-14,-18) so that a 22-point bold glyph
                 // sits near the middle. For a 57 by 56 square it is drawn at (14,10).
-                e.Graphics.DrawString(sb.Append(chars).ToString(), font, Brushes.LightGray, new Point((pic.Width / 2) -14, (pic.Height / 2) - 18));
+                e.Graphics.DrawString(chars.ToString(), font, Brushes.LightGray, new Point((pic.Width / 2) -14, (pic.Height / 2) - 18));
             }
             fontCollection1.Dispose();
         }
