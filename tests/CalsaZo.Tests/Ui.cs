@@ -259,7 +259,7 @@ namespace CalsaZo.Tests
     }
 
     /// <summary>
-    /// Answers, in order, the dialogs that a job opens, from a WinForms timer that ticks inside
+    /// Answers, in order, the dialogs that a test's steps open, from a WinForms timer that ticks inside
     /// the dialogs' own message loops.
     /// </summary>
     class Driver : IDisposable
