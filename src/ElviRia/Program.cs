@@ -26,13 +26,7 @@ namespace ElviRia {
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.FileName = Application.StartupPath + Path.DirectorySeparatorChar + "CalsaZo.exe";
                 startInfo.Verb = "runas";
-                try {
-                    Process.Start(startInfo);
-                }
-                catch (Win32Exception exception) {
-                    // Declining the elevation prompt ends this copy without the relaunch.
-                    Trace.WriteLine(exception.Message);
-                }
+                startElevated(startInfo);
                 Application.Exit();
             }
             else {
@@ -48,12 +42,7 @@ namespace ElviRia {
                         ProcessStartInfo startInfo = new ProcessStartInfo();
                         startInfo.FileName = Application.StartupPath + @"\CalsaZo.exe";
                         startInfo.Verb = "runas";
-                        try {
-                            Process.Start(startInfo);
-                        }
-                        catch (Win32Exception exception) {
-                            Trace.WriteLine(exception.Message);
-                        }
+                        startElevated(startInfo);
                         Application.Exit();
                         return;
                     }
@@ -62,12 +51,7 @@ namespace ElviRia {
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.FileName = Application.StartupPath + @"\CalsaZo.exe";
                     startInfo.Verb = "runas";
-                    try {
-                        Process.Start(startInfo);
-                    }
-                    catch (Win32Exception exception) {
-                        Trace.WriteLine(exception.Message);
-                    }
+                    startElevated(startInfo);
                     Application.Exit();
                     return;
                 }
@@ -98,6 +82,16 @@ namespace ElviRia {
                     // Errors from mutex or UI startup are only traced, and the process then ends.
                     Trace.WriteLine(exception.Message);
                 }
+            }
+        }
+
+        private static void startElevated(ProcessStartInfo startInfo) {
+            try {
+                Process.Start(startInfo);
+            }
+            catch (Win32Exception exception) {
+                // Declining the elevation prompt ends this copy without the relaunch.
+                Trace.WriteLine(exception.Message);
             }
         }
 
